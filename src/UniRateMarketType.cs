@@ -1,0 +1,9 @@
+public enum UniRateMarketType {
+    
+    /// <summary>
+    /// GooglePlay is 0 and therefore the default market.
+    /// </summary>
+    GooglePlay      = 0,
+    AmazonAppstore  = 1
+    
+}
