@@ -185,8 +185,8 @@ public class Level {
 		Links(_links);
 
 		//collectilble
-		if (type == LevelType.Standard) {
-			if (SharedData.gameMode == GameMode.Campaign) {
+		if (type == LevelType.Level) {
+			if (SharedData.gameMode == GameMode.Adventure) {
 				// Only standard levels get collectibles; time attack and perfect move put a single
 				// one on the exit.
 				Collectible(_collectible);

@@ -5,14 +5,6 @@ public enum Sides
     R,UR,U,UL,L,DL,D,DR
 }
 
-public enum Directions
-{
-	UP,
-	DOWN,
-	LEFT,
-	RIGHT,
-}
-
 /// <summary>
 /// One recorded player move: the position, direction and block data kept for undo.
 /// </summary>
@@ -26,9 +18,9 @@ public class MoveHistory
     
 	public MoveHistory(Vector2 pos, Directions dir, int[] blocks)
 	{
-		// Any value above RIGHT, such as an int cast to the enum, is replaced with DOWN. Negative
-		// values pass through unchanged.
-		if(dir > Directions.RIGHT)
+		// Any value above UP, such as NONE, BLOCKED or an int cast to the enum, is replaced with
+		// DOWN.
+		if(dir > Directions.UP)
 			dir = Directions.DOWN;
 		
 		this.pos = pos;
