@@ -173,7 +173,8 @@ namespace UnityEngine {
 
 		/// <summary>Unloads the scene: every object is destroyed and the clock starts again.</summary>
 		public static void Clear() {
-			foreach (var b in behaviours.ToList()) if (b.transform.parent == null) Object.Destroy(b.gameObject);
+			var roots = behaviours.Select(b => { var t = b.transform; while (t.parent != null) t = t.parent; return t.gameObject; });
+			foreach (var root in roots.Distinct().ToList()) Object.Destroy(root);
 			behaviours.Clear();
 			coroutines.Clear();
 			Camera.cameras.Clear();
