@@ -13,8 +13,6 @@ namespace UnityEngine {
 		public static float SqrMagnitude(Vector2 v) { return v.sqrMagnitude; }
 		public static Vector2 operator +(Vector2 a, Vector2 b) { return new Vector2(a.x + b.x, a.y + b.y); }
 		public static Vector2 operator -(Vector2 a, Vector2 b) { return new Vector2(a.x - b.x, a.y - b.y); }
-		public static Vector2 operator -(Vector2 a) { return new Vector2(-a.x, -a.y); }
-		public static Vector2 operator *(Vector2 a, float d) { return new Vector2(a.x * d, a.y * d); }
 		public static bool operator ==(Vector2 a, Vector2 b) { return a.x == b.x && a.y == b.y; }
 		public static bool operator !=(Vector2 a, Vector2 b) { return !(a == b); }
 		public static implicit operator Vector2(Vector3 v) { return new Vector2(v.x, v.y); }
@@ -33,7 +31,6 @@ namespace UnityEngine {
 		public float magnitude { get { return Mathf.Sqrt(x * x + y * y + z * z); } }
 		public Vector3 normalized { get { return this * (1f / magnitude); } }
 		public static float Dot(Vector3 a, Vector3 b) { return a.x * b.x + a.y * b.y + a.z * b.z; }
-		public static float Distance(Vector3 a, Vector3 b) { return (a - b).magnitude; }
 		public static Vector3 Lerp(Vector3 a, Vector3 b, float t) { return LerpUnclamped(a, b, Mathf.Clamp01(t)); }
 		public static Vector3 LerpUnclamped(Vector3 a, Vector3 b, float t) { return a + (b - a) * t; }
 		public static Vector3 Min(Vector3 a, Vector3 b) { return new Vector3(Math.Min(a.x, b.x), Math.Min(a.y, b.y), Math.Min(a.z, b.z)); }
@@ -52,7 +49,6 @@ namespace UnityEngine {
 	/// <summary>A rotation kept as Euler angles, applied Z, then X, then Y as the engine does.</summary>
 	public struct Quaternion {
 		public Vector3 eulerAngles;
-		public static Quaternion identity { get { return new Quaternion(); } }
 		public static Quaternion Euler(Vector3 e) { return new Quaternion { eulerAngles = e }; }
 		// Composing adds the angles: exact when the two rotate about one axis or one is the identity.
 		public static Quaternion operator *(Quaternion a, Quaternion b) { return Euler(a.eulerAngles + b.eulerAngles); }
@@ -107,7 +103,6 @@ namespace UnityEngine {
 
 	public struct Resolution {
 		public int width, height;
-		public override string ToString() { return width + " x " + height; }
 	}
 
 	public static class Mathf {
@@ -118,7 +113,6 @@ namespace UnityEngine {
 		public static float Tan(float f) { return (float)Math.Tan(f); }
 		public static float Abs(float f) { return Math.Abs(f); }
 		public static float Max(float a, float b) { return Math.Max(a, b); }
-		public static float Min(float a, float b) { return Math.Min(a, b); }
 		public static float Clamp01(float f) { return Math.Max(0f, Math.Min(1f, f)); }
 		public static int RoundToInt(float f) { return (int)Math.Round(f, MidpointRounding.AwayFromZero); }
 	}

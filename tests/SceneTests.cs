@@ -53,7 +53,7 @@ public class SceneTests {
 	[Fact]
 	public void FollowEasesRigTowardPlayer() {
 		scene.Wait(2.1f);
-		System.Func<float> gap = () => Vector3.Distance(scene.cameraHandler.transform.position, scene.player.transform.position + new Vector3(0, 0, 2));
+		System.Func<float> gap = () => (scene.cameraHandler.transform.position - scene.player.transform.position - new Vector3(0, 0, 2)).magnitude;
 		float still = gap();
 		scene.Wait(0.5f);
 		Assert.Equal(still, gap(), 3);
