@@ -17,11 +17,9 @@ public class Scene {
 	public Animator playerAnimator;
 	public Gameplay gameplay;
 	public InputsController inputs;
-	public KeyController keys;
-	public TouchController touch;
 	public TabMenu tabMenu;
 	public MenuElement menuElement;
-	public Button focusTop, focusBottom;
+	public Button focusBottom;
 	public Text credits;
 	public IxmefenCrossPromotion promotion;
 	public ChangeTheme theme;
@@ -73,11 +71,10 @@ public class Scene {
 		s.inputs = input.AddComponent<InputsController>();
 		s.inputs.inputModule = module;
 		s.inputs.gameplay = s.gameplay;
-		s.keys = input.AddComponent<KeyController>();
-		s.keys.rewired = module;
-		s.touch = input.AddComponent<TouchController>();
-		s.touch.dragView = s.dragView = s.Add("DragView", input);
-		s.touch.markeurGroup = s.markers = s.Add("Markers", input);
+		input.AddComponent<KeyController>().rewired = module;
+		var touch = input.AddComponent<TouchController>();
+		touch.dragView = s.dragView = s.Add("DragView", input);
+		touch.markeurGroup = s.markers = s.Add("Markers", input);
 
 		var menu = s.Add("Menu");
 		s.tabMenu = menu.AddComponent<TabMenu>();
@@ -85,7 +82,7 @@ public class Scene {
 		s.tabMenu.updateAvailableUi.SetActive(false);
 		var element = s.Add("MenuElement", menu);
 		s.menuElement = element.AddComponent<MenuElement>();
-		s.menuElement.btnFocusTop = s.focusTop = s.Add("Play", element).AddComponent<Button>();
+		s.menuElement.btnFocusTop = s.Add("Play", element).AddComponent<Button>();
 		s.menuElement.btnFocusBottom = s.Add("Settings", element).AddComponent<Button>();
 		var focus = element.AddComponent<FocusToMenuElement>();
 		focus.menuElement = s.menuElement;

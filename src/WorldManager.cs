@@ -20,20 +20,18 @@ public class WorldManager : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Builds the level of a world-map area from its row and loads it; an unknown id loads nothing
-	/// and returns null.
+	/// Builds the level of a world-map area from its row and loads it; an unknown id loads nothing.
 	/// </summary>
-	public Level LoadLevel(string id) {
+	public void LoadLevel(string id) {
 		var row = LevelSelectorDatas.Instance.GetRow(id);
 		if (row == null)
-			return null;
+			return;
 		var area = new Level(LevelType.LevelSelector, id, row._displayName, row._theme, row._map, string.Empty,
 			Split(row._doors, '|'), new List<string>(), Split(row._levels, '|'), Split(row._prefab, '|'), row._nextLevel,
 			true, row._autoClose, false, row._persistent, row._follow, 0, 0, 0, new List<float>(),
 			ThemeData.Instance.GetRow(row._theme), row._temple, string.Empty,
 			Split(row._doorKeyCosts, ',').Select(int.Parse).ToList(), row._robotSkin);
 		Load(area);
-		return area;
 	}
 
 	static List<string> Split(string cell, char separator) {

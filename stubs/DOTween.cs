@@ -59,7 +59,6 @@ namespace DG.Tweening {
 			float at = duration * DOTween.Evaluate(ease, t);
 			foreach (var item in items)
 				if (!item.Value.finished && at >= item.Key) item.Value.Goto(at - item.Key);
-			started = true;
 			finished = t >= 1;
 		}
 	}
@@ -81,8 +80,8 @@ namespace DG.Tweening {
 			return Add(new Tweener { duration = duration, onUpdate = e => setter(startValue + (endValue - startValue) * e) });
 		}
 
-		/// <summary>Jumps every playing tween with this id to its end; returns how many.</summary>
-		public static int Complete(object id, bool withCallbacks = false) {
+		/// <summary>Jumps every playing tween with this id to its end.</summary>
+		public static void Complete(object id, bool withCallbacks = false) {
 			var done = tweens.Where(t => Equals(t.id, id)).ToList();
 			skipCallbacks = !withCallbacks;
 			foreach (var t in done) {
@@ -90,7 +89,6 @@ namespace DG.Tweening {
 				t.Goto(t.duration);
 			}
 			skipCallbacks = false;
-			return done.Count;
 		}
 
 		internal static void Tick(float deltaTime) {

@@ -14,19 +14,14 @@ namespace Ixmefen.Utils {
 
 		public void Initialize() { initialized = true; }
 
-		public void Share(SocialNetwork network, string message) {
-			var handler = Check(message) == null ? OnShareSuccess : OnShareError;
-			if (handler != null) handler(network, Check(message) ?? message);
-		}
+		public void Share(SocialNetwork network, string message) { Complete(OnShareSuccess, OnShareError, network, message); }
 
-		public void Invite(SocialNetwork network, string message) {
-			var handler = Check(message) == null ? OnInviteSuccess : OnInviteError;
-			if (handler != null) handler(network, Check(message) ?? message);
-		}
+		public void Invite(SocialNetwork network, string message) { Complete(OnInviteSuccess, OnInviteError, network, message); }
 
-		string Check(string message) {
-			if (!initialized) return "not initialized";
-			return string.IsNullOrEmpty(message) ? "nothing to send" : null;
+		void Complete(SocialEvent success, SocialEvent error, SocialNetwork network, string message) {
+			string fault = !initialized ? "not initialized" : string.IsNullOrEmpty(message) ? "nothing to send" : null;
+			var handler = fault == null ? success : error;
+			if (handler != null) handler(network, fault ?? message);
 		}
 	}
 }

@@ -42,8 +42,6 @@ namespace Ixmefen.Utils {
 		}
 
 		public static void RemoveChildren(GameObject obj) {
-			if (obj == null)
-				return;
 			for (int i = obj.transform.childCount - 1; i >= 0; i--)
 				UnityEngine.Object.Destroy(obj.transform.GetChild(i).gameObject);
 		}
