@@ -81,7 +81,7 @@ public class Scene {
 		s.tabMenu.updateAvailableUi = s.Add("UpdateNotice", menu);
 		s.tabMenu.updateAvailableUi.SetActive(false);
 		var element = s.Add("MenuElement", menu);
-		s.menuElement = element.AddComponent<MenuElement>();
+		s.menuElement = s.tabMenu.currentElement = element.AddComponent<MenuElement>();
 		s.menuElement.btnFocusTop = s.Add("Play", element).AddComponent<Button>();
 		s.menuElement.btnFocusBottom = s.Add("Settings", element).AddComponent<Button>();
 		var focus = element.AddComponent<FocusToMenuElement>();

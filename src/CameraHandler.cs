@@ -188,10 +188,9 @@ public class CameraHandler : MonoBehaviour
         float camStartDist = cam.nearClipPlane;
         float camEndDist = cam.farClipPlane;
 
-        SharedData.isEnabled = false;
-
-        // Issued after input is disabled, unlike the door sequence.
         SharedData.player.MoveCommand(Directions.DOWN);
+
+        SharedData.isEnabled = false;
 
         seq.Append(cam.transform.DOLocalMoveZ(-8, 1.0f).SetEase(Ease.OutQuad));
         seq.Join(transform.DOLocalMove(SharedData.player.transform.position + new Vector3(0, 2, 0), 0.5f).SetEase(Ease.OutCirc));
@@ -326,8 +325,7 @@ public class CameraHandler : MonoBehaviour
             }
         }
         
-        // Not tagged "camera", so completing that id does not finish this move.
-        cam.transform.DOLocalMoveZ(distance, transitionSpeed * 0.5f);
+        cam.transform.DOLocalMoveZ(distance, transitionSpeed * 0.5f).SetId("camera");
         
         DarkTonic.MasterAudio.MasterAudio.PlaySoundAndForget("Level_change");
     }

@@ -64,8 +64,7 @@ public class SceneTests {
 
 	[Fact]
 	public void CameraSequencesHoldInputUntilTheyEnd() {
-		scene.Wait(2.1f);
-		var rig = scene.cameraHandler.transform.position;
+		scene.Wait(0.3f);
 		var door = new GameObject("Door").AddComponent<Animator>();
 		scene.cameraHandler.PlayerOpenDoorSequence(door.gameObject);
 		Assert.False(SharedData.isEnabled);
@@ -76,14 +75,18 @@ public class SceneTests {
 		Assert.Contains("Open", door.triggers);
 		scene.Wait(0.2f);
 		Assert.True(SharedData.isEnabled);
-		Assert.Equal(rig, scene.cameraHandler.transform.position);
+		Assert.Equal(-6 - scene.cameraHandler.zoom * 2.5f, scene.camera.transform.localPosition.z, 2);
+		var rig = scene.cameraHandler.transform.position;
 		scene.cameraHandler.PlayerWinItemSequence();
 		Assert.True(scene.playerAnimator.bools["WinItem"]);
 		scene.Wait(4.1f);
 		Assert.True(SharedData.isEnabled);
 		Assert.False(scene.playerAnimator.bools["WinItem"]);
+		scene.player.WarpTo(new Vector2(1, 4));
 		scene.cameraHandler.PlayerStuckSequence(1f);
 		Assert.False(SharedData.isEnabled);
+		Assert.True(scene.player.isMoving);
+		Assert.Equal(new Vector2(1, 5), scene.player.position);
 		scene.Wait(2.1f);
 		Assert.True(SharedData.isEnabled);
 		Assert.Equal(rig, scene.cameraHandler.transform.position);
@@ -188,6 +191,7 @@ public class SceneTests {
 		Press("Menu");
 		Assert.Equal(new System.Enum[] { TabName.CurrentLevel }, scene.tabMenu.pages);
 		Assert.Equal(InputsMode.Menu, scene.inputs.inputsMode);
+		Assert.Same(scene.focusBottom.gameObject, EventSystem.current.currentSelectedGameObject);
 		Press("Cancel");
 		Assert.Empty(scene.tabMenu.pages);
 		Press("Cancel");
