@@ -64,7 +64,8 @@ public class SceneTests {
 
 	[Fact]
 	public void CameraSequencesHoldInputUntilTheyEnd() {
-		scene.Wait(0.3f);
+		scene.Wait(2.1f);
+		var rig = scene.cameraHandler.transform.position;
 		var door = new GameObject("Door").AddComponent<Animator>();
 		scene.cameraHandler.PlayerOpenDoorSequence(door.gameObject);
 		Assert.False(SharedData.isEnabled);
@@ -75,8 +76,7 @@ public class SceneTests {
 		Assert.Contains("Open", door.triggers);
 		scene.Wait(0.2f);
 		Assert.True(SharedData.isEnabled);
-		Assert.Equal(-6 - scene.cameraHandler.zoom * 2.5f, scene.camera.transform.localPosition.z, 2);
-		var rig = scene.cameraHandler.transform.position;
+		Assert.Equal(rig, scene.cameraHandler.transform.position);
 		scene.cameraHandler.PlayerWinItemSequence();
 		Assert.True(scene.playerAnimator.bools["WinItem"]);
 		scene.Wait(4.1f);
@@ -90,6 +90,11 @@ public class SceneTests {
 		scene.Wait(2.1f);
 		Assert.True(SharedData.isEnabled);
 		Assert.Equal(rig, scene.cameraHandler.transform.position);
+		scene = Scene.Build();
+		scene.Wait(0.3f);
+		scene.cameraHandler.PlayerWinItemSequence(false);
+		scene.Wait(6f);
+		Assert.Equal(-6 - scene.cameraHandler.zoom * 2.5f, scene.camera.transform.localPosition.z, 2);
 	}
 
 	[Fact]
