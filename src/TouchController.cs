@@ -328,7 +328,7 @@ public class TouchController : MonoBehaviour {
 			} else {
 				var dir = easyTouchDir(gesture.swipe);
 
-				var nextTile = tilePos + inputs.GetDirectionVector(dir);
+				var nextTile = tilePos + MainPlayer.GridStep(dir);
 
 				var block = SharedData.worldManager.getTile(nextTile);
 				if (block == null || block.walkable) {
@@ -369,7 +369,7 @@ public class TouchController : MonoBehaviour {
 		if (cancelTap)
 			return;
 
-		if (!DetectDrag(gesture)) {
+		if (!isDragValid || !DetectDrag(gesture)) {
 			On_SwipeStart(gesture);
 		}
 	}

@@ -37,8 +37,8 @@ public class Tuple<T1, T2>
         int hash = 17;
         unchecked
         {
-            hash = (hash * 23) + first.GetHashCode();
-            hash = (hash * 23) + second.GetHashCode();
+            hash = (hash * 23) + Item1Comparer.GetHashCode(first);
+            hash = (hash * 23) + Item2Comparer.GetHashCode(second);
         }
         return hash;
     }
@@ -76,7 +76,7 @@ public class Tuple<T1, T2>
             return true;
         }
 
-        return a.first.Equals(b.first) && a.second.Equals(b.second);
+        return a.Equals(b);
     }
 
     public static bool operator !=(Tuple<T1, T2> a, Tuple<T1, T2> b)

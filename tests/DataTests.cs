@@ -84,5 +84,9 @@ public class DataTests {
 		Assert.False(a.Equals(null));
 		Assert.True((Tuple<int, string>)null == null);
 		Assert.False(a == null);
+		var n = new Tuple<string, string>(null, "a");
+		Assert.Equal(n.GetHashCode(), new Tuple<string, string>(null, "a").GetHashCode());
+		Assert.True(n == new Tuple<string, string>(null, "a"));
+		Assert.False(n == new Tuple<string, string>("b", "a"));
 	}
 }
