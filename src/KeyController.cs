@@ -254,7 +254,7 @@ public class KeyController : MonoBehaviour {
 
 			inputs.AllowActivationOnMobileDevice(true);
 
-			inputs.Move((Directions)(byte)inputs.GetDirection(axis.x, axis.y));
+			inputs.Move(inputs.GetDirection(axis.x, axis.y));
 
 			// Every 10th frame while held, so a steady hold is counted as activity without raising
 			// an event every frame.

@@ -322,7 +322,7 @@ public class TouchController : MonoBehaviour {
 					var delta = p - firstPos;
 					// Y is negated to turn grid deltas, which grow downward, into the up-positive
 					// axis GetDirection expects.
-					inputs.Move((Directions)(byte)inputs.GetDirection(delta.x, - delta.y));
+					inputs.Move(inputs.GetDirection(delta.x, - delta.y));
 					firstPos = p;
 				}
 			} else {
