@@ -79,9 +79,6 @@ public class CameraHandler : MonoBehaviour
         Vector3 startPos = transform.localPosition;
         Vector3 camStartPos = cam.transform.localPosition;
 
-        float camStartDist = cam.nearClipPlane;
-        float camEndDist = cam.farClipPlane;
-
         SharedData.player.MoveCommand(Directions.UP);
 
         // Set after the move command so that command is still accepted; the final callback sets it
@@ -264,8 +261,6 @@ public class CameraHandler : MonoBehaviour
         Ray topL = cam.ScreenPointToRay(new Vector3(maxscreen.x,minscreen.y));
         Ray topR = cam.ScreenPointToRay(maxscreen);
 
-        Ray center = cam.ScreenPointToRay(minscreen + (maxscreen -minscreen)*0.5f);
-
         // find intersections
 
         float enter;
@@ -277,8 +272,6 @@ public class CameraHandler : MonoBehaviour
         plane.Raycast(topL, out enter3);
         float enter4;
         plane.Raycast(topR, out enter4);
-        float centerTray = 0;
-        plane.Raycast(center, out centerTray);
         
         
         var l = downrayL.GetPoint(enter);
@@ -296,11 +289,11 @@ public class CameraHandler : MonoBehaviour
         cam.transform.localPosition = camStartPos;
         
         // Finishes earlier camera tweens before starting new ones under the same id.
-        DG.Tweening.DOTween.Complete("camera",true);
+        DOTween.Complete("camera",true);
 
         // Half the larger of footprint width over aspect ratio and footprint depth, so the level
         // fits both ways.
-        zoom = Mathf.Max(Mathf.Abs(lr.x-ru.x) / ((float)Screen.width / (float)Screen.height),Mathf.Abs(targt.z-rl.z)) * 0.5f;
+        zoom = Mathf.Max(Mathf.Abs(lr.x-ru.x) / ((float)Screen.width / Screen.height),Mathf.Abs(targt.z-rl.z)) * 0.5f;
 
         // While following, a fixed zoom is used since the whole level need not be on screen.
         if (follow) zoom = 5;
@@ -389,8 +382,6 @@ public class CameraHandler : MonoBehaviour
         Ray topRightscreen = cam.ScreenPointToRay(new Vector3(maxscreen.x,minscreen.y));
         Ray bottomRightscreen = cam.ScreenPointToRay(maxscreen);
 
-        Ray center = cam.ScreenPointToRay(minscreen + (maxscreen -minscreen)*0.5f);
-
         // find intersections
 
         float enter;
@@ -401,8 +392,6 @@ public class CameraHandler : MonoBehaviour
         plane.Raycast(topRightscreen, out enter3);
         float enter4;
         plane.Raycast(bottomRightscreen, out enter4);
-        float centerTray = 0;
-        plane.Raycast(center, out centerTray);
         
         
         var l = topleftscreen.GetPoint(enter);

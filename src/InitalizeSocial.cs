@@ -64,9 +64,6 @@ public class InitalizeSocial : MonoBehaviour
 
     private void onSocialActionFinished(SocialManager.SocialNetwork network, string message)
     {
-        long shareFB = SharedData.analytics[AnalyticsData.ShareFacebook];
-        long invites = SharedData.analytics[AnalyticsData.InviteFriends];
-
         switch (network)
         {
             // Only Facebook shares are counted. No bits are paid for a share here.
