@@ -23,7 +23,7 @@ public class ChangeResolution : MonoBehaviour
         if (bestResolution != Vector2.zero)
         { Screen.SetResolution((int)bestResolution.x, (int)bestResolution.y, true); }
         else if (Screen.width > max16By9)
-        { Screen.SetResolution(1280, 720, true); }
+        { Screen.SetResolution(max16By9, 720, true); }
         StartCoroutine(ActivateSceene());
 
     }
